@@ -450,6 +450,7 @@ namespace LtcModule
 
         public Ltc()
         {
+            InitializeComponent();
             // Board-mode thresholds start at 70; simulator thresholds come from the simulator
             // object instead.
             m_LeftSensorthreshold = 70;
