@@ -1,5 +1,7 @@
+using System.Runtime.Remoting;
 using System.Threading;
 using LtcModule;
+using RemoteTranceObject;
 using Xunit;
 
 // The WinForms controls share one UI.
@@ -32,6 +34,39 @@ namespace Tests
             Assert.Equal(1, ltc.Timer);
             ltc.TimerReset();
             Assert.Equal(0, ltc.Timer);
+        }
+    }
+
+    [Collection("Simulator")]
+    public class LtcSimulatorTests
+    {
+        readonly SimulatorFixture simulator;
+
+        public LtcSimulatorTests(SimulatorFixture simulator)
+        {
+            this.simulator = simulator;
+        }
+
+        [Fact]
+        public void LostSimulatorReadsZeroDropsWritesAndIsReachedOnceServedAgain()
+        {
+            IPCData data = simulator.Serve();
+            data.LeftSensorValue = 50;
+            Ltc ltc = new Ltc { Simulator = true };
+            // The proxy starts null, so the first call only connects.
+            Assert.Equal(0u, ltc.LeftSensorValue);
+            Assert.Equal(50u, ltc.LeftSensorValue);
+
+            RemotingServices.Disconnect(data);
+
+            Assert.Equal(0u, ltc.LeftSensorValue);
+            Assert.Equal(20, ltc.LeftMotorSpeed);
+            ltc.LeftMotorSpeed = 99;
+            Assert.Equal(20, ltc.LeftMotorSpeed);
+
+            RemotingServices.Marshal(data, "IPCData");
+            Assert.Equal(50u, ltc.LeftSensorValue);
+            Assert.Equal(0.0, data.LeftMotorSpeed);
         }
     }
 }
