@@ -48,25 +48,29 @@ namespace Tests
         }
 
         [Fact]
-        public void LostSimulatorReadsZeroDropsWritesAndIsReachedOnceServedAgain()
+        public void FirstCallsReachTheSimulatorAndALostOneReadsZeroDropsWritesAndIsReachedOnceServedAgain()
         {
             IPCData data = simulator.Serve();
             data.LeftSensorValue = 50;
+            bool on = false;
+            data.OnLeftMotorOn += e => on = true;
             Ltc ltc = new Ltc { Simulator = true };
-            // The proxy starts null, so the first call only connects.
-            Assert.Equal(0u, ltc.LeftSensorValue);
+            ltc.LeftMotorSpeed = 30;
+            ltc.LeftMotorOn();
+            Assert.Equal(30.0, data.LeftMotorSpeed);
+            Assert.True(on);
             Assert.Equal(50u, ltc.LeftSensorValue);
 
             RemotingServices.Disconnect(data);
 
             Assert.Equal(0u, ltc.LeftSensorValue);
-            Assert.Equal(20, ltc.LeftMotorSpeed);
+            Assert.Equal(30, ltc.LeftMotorSpeed);
             ltc.LeftMotorSpeed = 99;
-            Assert.Equal(20, ltc.LeftMotorSpeed);
+            Assert.Equal(30, ltc.LeftMotorSpeed);
 
             RemotingServices.Marshal(data, "IPCData");
             Assert.Equal(50u, ltc.LeftSensorValue);
-            Assert.Equal(0.0, data.LeftMotorSpeed);
+            Assert.Equal(30.0, data.LeftMotorSpeed);
         }
     }
 }

@@ -470,13 +470,13 @@ namespace LtcModule
 
         private bool m_Simulator = false;
         /// <summary>
-        /// Plain flag with no side effects; the IPC connection is made lazily by the first failed
-        /// simulator access, since ipcd starts null.
+        /// Turning it on builds the simulator proxy, so the first simulator access already reaches
+        /// the simulator.
         /// </summary>
         public bool Simulator
         {
             get { return m_Simulator; }
-            set { m_Simulator = value; }
+            set { m_Simulator = value; if (value) { ActivateIPC(); } }
         }
     }
 }
