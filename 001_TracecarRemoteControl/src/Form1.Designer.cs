@@ -344,7 +344,7 @@ namespace TracecarRemoteControl {
             this.buttonLeftMotorOff.TabIndex = 8;
             this.buttonLeftMotorOff.Text = "OFF";
             this.buttonLeftMotorOff.UseVisualStyleBackColor = true;
-            this.buttonLeftMotorOff.Click += new System.EventHandler(this.buttonLeftMotorSwitch_Click);
+            this.buttonLeftMotorOff.Click += new System.EventHandler(this.buttonLeftMotorOff_Click);
             // 
             // buttonRightMotorOn
             // 

@@ -114,7 +114,7 @@ namespace TracecarRemoteControl {
             }
         }
 
-        private void buttonLeftMotorSwitch_Click(object sender, EventArgs e) {
+        private void buttonLeftMotorOff_Click(object sender, EventArgs e) {
             ltc1.LeftMotorOff();
             if( checkBoxSync.Checked ) {
                 ltc1.RightMotorOff();
