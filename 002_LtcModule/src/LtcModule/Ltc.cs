@@ -376,17 +376,15 @@ namespace LtcModule
                 {
                     // The simulator decides the sensor state itself; the threshold only applies on
                     // the board path.
-                    bool ret = false;
                     try
                     {
-                        ret = ipcd.LeftSensor;
+                        return ipcd.LeftSensor;
                     }
                     catch (Exception)
                     {
                         ActivateIPC();
                         return false;
                     }
-                    return ret; 
                 }
                 else
                 {
@@ -406,17 +404,15 @@ namespace LtcModule
             {
                 if (Simulator)
                 {
-                    bool ret = false;
                     try
                     {
-                        ret = ipcd.RightSensor;
+                        return ipcd.RightSensor;
                     }
                     catch (Exception)
                     {
                         ActivateIPC();
                         return false;
                     }
-                    return ret;
                 }
                 else
                 {
@@ -437,9 +433,8 @@ namespace LtcModule
         {
             get
             {
-                TimeSpan temp = DateTime.Now - m_Time;
                 // Truncated to whole seconds, so 2.9 s reads as 2.
-                return (int)temp.TotalSeconds;
+                return (int)(DateTime.Now - m_Time).TotalSeconds;
             }
         }
 
