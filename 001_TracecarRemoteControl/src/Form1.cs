@@ -8,8 +8,8 @@ namespace TracecarRemoteControl {
 
             // Each assignment here raises its change handler, which writes the same value back to
             // ltc1, so the controls and ltc1 start out in agreement.
-            numericUpDownLeftSensorThreshold.Value = (int)ltc1.LeftSensorthreshold;
-            numericUpDownRightSensorThreshold.Value = (int)ltc1.RightSensorthreshold;
+            numericUpDownLeftSensorThreshold.Value = ltc1.LeftSensorthreshold;
+            numericUpDownRightSensorThreshold.Value = ltc1.RightSensorthreshold;
 
             textBoxLeftMotor.Text = ltc1.LeftMotorSpeed.ToString();
             textBoxRightMotor.Text = ltc1.RightMotorSpeed.ToString();
